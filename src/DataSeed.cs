@@ -12,6 +12,6 @@ namespace EFData
         /// </summary>
         public static async Task SeedDataAsync(DataContext context, UserManager<AppUser> userManager)
         {
-           }
+        }
     }
 }
